@@ -1,0 +1,6 @@
+namespace SyviRia.Dalberio.Model.EntityModel.Interface
+{
+    public interface INotificationAttachment
+    {
+    }
+}

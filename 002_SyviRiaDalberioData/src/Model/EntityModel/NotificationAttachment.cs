@@ -1,0 +1,11 @@
+using SQLite;
+using SyviRia.Dalberio.Model.EntityModel.Interface;
+
+namespace SyviRia.Dalberio.Model.EntityModel
+{
+    public class NotificationAttachment : INotificationAttachment
+    {
+        [PrimaryKey, AutoIncrement]
+        public int _id { get; set; }
+    }
+}

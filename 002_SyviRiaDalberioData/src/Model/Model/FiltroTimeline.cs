@@ -1,0 +1,6 @@
+namespace SyviRia.Dalberio.Model.Model
+{
+    public class FiltroTimeline
+    {
+    }
+}
