@@ -7,14 +7,14 @@ namespace CardinalMobileSdk
     [JavaClass("com/cardinalcommerce/cardinalmobilesdk/models/CardinalActionCode")]
     public sealed class CardinalActionCode : JEnum
     {
-        public static readonly CardinalActionCode SUCCESS = new CardinalActionCode("SUCCESS", 0);
-        public static readonly CardinalActionCode NOACTION = new CardinalActionCode("NOACTION", 1);
-        public static readonly CardinalActionCode FAILURE = new CardinalActionCode("FAILURE", 2);
-        public static readonly CardinalActionCode ERROR = new CardinalActionCode("ERROR", 3);
-        public static readonly CardinalActionCode CANCEL = new CardinalActionCode("CANCEL", 4);
+        public static readonly CardinalActionCode SUCCESS = new CardinalActionCode("SUCCESS");
+        public static readonly CardinalActionCode NOACTION = new CardinalActionCode("NOACTION");
+        public static readonly CardinalActionCode FAILURE = new CardinalActionCode("FAILURE");
+        public static readonly CardinalActionCode ERROR = new CardinalActionCode("ERROR");
+        public static readonly CardinalActionCode CANCEL = new CardinalActionCode("CANCEL");
         static readonly CardinalActionCode[] all = { SUCCESS, NOACTION, FAILURE, ERROR, CANCEL };
 
-        CardinalActionCode(string name, int ordinal) : base(name, ordinal) { }
+        CardinalActionCode(string name) : base(name) { }
 
         /// <summary>The action code as the authentication service writes it.</summary>
         public string getString() => name();
@@ -30,31 +30,31 @@ namespace CardinalMobileSdk
     [JavaClass("com/cardinalcommerce/cardinalmobilesdk/enums/CardinalEnvironment")]
     public sealed class CardinalEnvironment : JEnum
     {
-        public static readonly CardinalEnvironment STAGING = new CardinalEnvironment("STAGING", 0);
-        public static readonly CardinalEnvironment PRODUCTION = new CardinalEnvironment("PRODUCTION", 1);
+        public static readonly CardinalEnvironment STAGING = new CardinalEnvironment("STAGING");
+        public static readonly CardinalEnvironment PRODUCTION = new CardinalEnvironment("PRODUCTION");
 
-        CardinalEnvironment(string name, int ordinal) : base(name, ordinal) { }
+        CardinalEnvironment(string name) : base(name) { }
     }
 
     [JavaClass("com/cardinalcommerce/cardinalmobilesdk/enums/CardinalUiType")]
     public sealed class CardinalUiType : JEnum
     {
-        public static readonly CardinalUiType NATIVE = new CardinalUiType("NATIVE", 0);
-        public static readonly CardinalUiType HTML = new CardinalUiType("HTML", 1);
-        public static readonly CardinalUiType BOTH = new CardinalUiType("BOTH", 2);
+        public static readonly CardinalUiType NATIVE = new CardinalUiType("NATIVE");
+        public static readonly CardinalUiType HTML = new CardinalUiType("HTML");
+        public static readonly CardinalUiType BOTH = new CardinalUiType("BOTH");
 
-        CardinalUiType(string name, int ordinal) : base(name, ordinal) { }
+        CardinalUiType(string name) : base(name) { }
     }
 
     /// <summary>The card network's directory server that a challenge goes through.</summary>
     [JavaClass("com/cardinalcommerce/shared/models/enums/DirectoryServerID")]
     public sealed class DirectoryServerID : JEnum
     {
-        public static readonly DirectoryServerID VISA = new DirectoryServerID("VISA", 0);
-        public static readonly DirectoryServerID MASTERCARD = new DirectoryServerID("MASTERCARD", 1);
-        public static readonly DirectoryServerID AMEX = new DirectoryServerID("AMEX", 2);
-        public static readonly DirectoryServerID DISCOVER = new DirectoryServerID("DISCOVER", 3);
+        public static readonly DirectoryServerID VISA = new DirectoryServerID("VISA");
+        public static readonly DirectoryServerID MASTERCARD = new DirectoryServerID("MASTERCARD");
+        public static readonly DirectoryServerID AMEX = new DirectoryServerID("AMEX");
+        public static readonly DirectoryServerID DISCOVER = new DirectoryServerID("DISCOVER");
 
-        DirectoryServerID(string name, int ordinal) : base(name, ordinal) { }
+        DirectoryServerID(string name) : base(name) { }
     }
 }

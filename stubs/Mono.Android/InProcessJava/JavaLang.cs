@@ -23,17 +23,13 @@ namespace InProcessJava
     public abstract class JEnum : JObject
     {
         readonly string enumName;
-        readonly int enumOrdinal;
 
-        protected JEnum(string name, int ordinal)
+        protected JEnum(string name)
         {
             enumName = name;
-            enumOrdinal = ordinal;
         }
 
         public string name() => enumName;
-
-        public int ordinal() => enumOrdinal;
 
         public override string toString() => enumName;
 
@@ -61,8 +57,6 @@ namespace InProcessJava
             JavaClass = Vm.ErrorClass(className);
         }
 
-        public string getMessage() => message;
-
         public override string toString() => Vm.ClassOf(this).Name.Replace('/', '.') + (message != null ? ": " + message : "");
     }
 
@@ -88,9 +82,7 @@ namespace InProcessJava
 
         public int size() => elements.Count;
 
-        public object get(int index) => index >= 0 && index < elements.Count
-            ? elements[index]
-            : throw new JavaException(new JThrowable("java/lang/IndexOutOfBoundsException", $"Index {index} out of bounds for length {elements.Count}"));
+        public object get(int index) => elements[index];
 
         public bool add(object element)
         {

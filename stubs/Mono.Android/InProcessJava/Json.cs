@@ -24,14 +24,10 @@ namespace InProcessJava
         {
             Node[name] = value switch {
                 null => null,
-                JJsonObject o => o.Node.DeepClone(),
                 JJsonArray a => a.Node.DeepClone(),
-                string s => JsonValue.Create(s),
                 bool b => JsonValue.Create(b),
                 int i => JsonValue.Create(i),
-                long l => JsonValue.Create(l),
-                double d => JsonValue.Create(d),
-                _ => JsonValue.Create(Vm.Call(value, "toString", "()Ljava/lang/String;") as string),
+                _ => JsonValue.Create(value.ToString()),
             };
             return this;
         }
@@ -62,8 +58,6 @@ namespace InProcessJava
         }
 
         public JsonArray Node { get; }
-
-        public int length() => Node.Count;
 
         public override string toString() => Node.ToJsonString();
     }

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
 using Android.Runtime;
 
 namespace InProcessJava
@@ -226,8 +225,6 @@ namespace InProcessJava
             if (t == typeof(void)) return "V";
             if (t == typeof(bool)) return "Z";
             if (t == typeof(int)) return "I";
-            if (t == typeof(long)) return "J";
-            if (t == typeof(double)) return "D";
             if (t == typeof(string)) return "Ljava/lang/String;";
             if (t == typeof(object)) return "Ljava/lang/Object;";
             if (t.IsArray) return Descriptor(t.GetElementType()) is string e ? "[" + e : null;
@@ -360,32 +357,27 @@ namespace InProcessJava
         /// </summary>
         public static object Invoke(JMember m, object target, object[] args)
         {
+            if (m.Native == null)
+                return m.Method.Invoke(m.IsStatic ? null : target, BindingFlags.DoNotWrapExceptions, null, args, null);
+            var (parameters, ret) = ParseSignature(m.Signature);
+            var jni = new object[args.Length + 2];
+            jni[0] = JniEnv;
+            jni[1] = NewRef(target, false);
+            for (int i = 0; i < args.Length; i++)
+                jni[i + 2] = IsReference(parameters[i]) ? NewRef(args[i], false) : args[i];
+            object result;
             try {
-                if (m.Native == null)
-                    return m.Method.Invoke(m.IsStatic ? null : target, BindingFlags.DoNotWrapExceptions, null, args, null);
-                var (parameters, ret) = ParseSignature(m.Signature);
-                var jni = new object[args.Length + 2];
-                jni[0] = JniEnv;
-                jni[1] = NewRef(target, false);
-                for (int i = 0; i < args.Length; i++)
-                    jni[i + 2] = IsReference(parameters[i]) ? NewRef(args[i], false) : args[i];
-                object result;
-                try {
-                    result = m.Native.Method.Invoke(m.Native.Target, BindingFlags.DoNotWrapExceptions, null, jni, null);
-                } finally {
-                    for (int i = 1; i < jni.Length; i++)
-                        if (i == 1 || IsReference(parameters[i - 2]))
-                            DeleteRef((IntPtr)jni[i], false);
-                }
-                if (!IsReference(ret))
-                    return result;
-                var returned = Deref((IntPtr)result);
-                DeleteRef((IntPtr)result, false);
-                return returned;
-            } catch (TargetInvocationException e) {
-                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                throw;
+                result = m.Native.Method.Invoke(m.Native.Target, BindingFlags.DoNotWrapExceptions, null, jni, null);
+            } finally {
+                for (int i = 1; i < jni.Length; i++)
+                    if (i == 1 || IsReference(parameters[i - 2]))
+                        DeleteRef((IntPtr)jni[i], false);
             }
+            if (!IsReference(ret))
+                return result;
+            var returned = Deref((IntPtr)result);
+            DeleteRef((IntPtr)result, false);
+            return returned;
         }
 
         public static bool IsReference(string descriptor) => descriptor[0] == 'L' || descriptor[0] == '[';

@@ -11,7 +11,7 @@ namespace Java.Lang
     /// object of its own when constructed: of its bound class, or of its own callable-wrapper class.
     /// </summary>
     [Register("java/lang/Object", DoNotGenerateAcw = true)]
-    public class Object : IJavaObject, IDisposable
+    public class Object : IJavaObject
     {
         static IntPtr java_class_handle;
         static IntPtr id_toString;
@@ -54,11 +54,6 @@ namespace Java.Lang
             if (id_toString == IntPtr.Zero)
                 id_toString = JNIEnv.GetMethodID(JNIEnv.FindClass("java/lang/Object", ref java_class_handle), "toString", "()Ljava/lang/String;");
             return JNIEnv.GetString(JNIEnv.CallObjectMethod(handle, id_toString), JniHandleOwnership.TransferLocalRef);
-        }
-
-        public void Dispose()
-        {
-            Dispose(true);
         }
 
         protected virtual void Dispose(bool disposing)

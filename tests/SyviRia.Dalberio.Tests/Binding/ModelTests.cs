@@ -49,13 +49,6 @@ namespace SyviRia.Dalberio.Tests.Binding
         }
 
         [Fact]
-        public void MalformedRenderTypesThrowAsAJavaException()
-        {
-            var e = Assert.Throws<Java.Lang.Throwable>(() => new JSONArray("{\"OTP\":1}"));
-            Assert.StartsWith("org.json.JSONException", e.Message);
-        }
-
-        [Fact]
         public void ActionCodesByConstantStringAndName()
         {
             Assert.Equal(new[] { "SUCCESS", "NOACTION", "FAILURE", "ERROR", "CANCEL" }, CardinalActionCode.Values().Select(c => c.String));

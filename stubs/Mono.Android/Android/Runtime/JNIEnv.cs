@@ -131,31 +131,17 @@ namespace Android.Runtime
 
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => Vm.NewRef(Virtual(jobject, jmethod, null), false);
 
-        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Vm.NewRef(Virtual(jobject, jmethod, parms), false);
-
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => (bool)Virtual(jobject, jmethod, null);
 
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool)Virtual(jobject, jmethod, parms);
-
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => (int)Virtual(jobject, jmethod, null);
-
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => (int)Virtual(jobject, jmethod, parms);
-
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Nonvirtual(jobject, jmethod, null);
 
         public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Nonvirtual(jobject, jmethod, parms);
 
         public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Vm.NewRef(Nonvirtual(jobject, jmethod, null), false);
 
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Vm.NewRef(Nonvirtual(jobject, jmethod, parms), false);
-
         public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool)Nonvirtual(jobject, jmethod, null);
 
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool)Nonvirtual(jobject, jmethod, parms);
-
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int)Nonvirtual(jobject, jmethod, null);
-
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int)Nonvirtual(jobject, jmethod, parms);
 
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod) => Vm.NewRef(Run(Vm.Member(jmethod), null, null), false);
 
@@ -185,7 +171,6 @@ namespace Android.Runtime
                 args[i] = parameters[i] switch {
                     "Z" => parms[i].z != 0,
                     "I" => parms[i].i,
-                    "J" => parms[i].j,
                     _ => Vm.Deref(parms[i].l),
                 };
             return Java(() => Vm.Invoke(method, target, args));

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using InProcessJava;
 
 namespace Android.Runtime
@@ -60,12 +59,7 @@ namespace Android.Runtime
             var wrapper = WrapperType(Vm.ClassOf(target), type);
             var ctor = wrapper.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, new[] { typeof(IntPtr), typeof(JniHandleOwnership) })
                 ?? throw new MissingMethodException(wrapper.FullName, ".ctor(IntPtr, JniHandleOwnership)");
-            try {
-                return ctor.Invoke(BindingFlags.DoNotWrapExceptions, null, new object[] { handle, transfer }, null);
-            } catch (TargetInvocationException e) {
-                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                throw;
-            }
+            return ctor.Invoke(BindingFlags.DoNotWrapExceptions, null, new object[] { handle, transfer }, null);
         }
 
         static Type WrapperType(JClass c, Type requested)

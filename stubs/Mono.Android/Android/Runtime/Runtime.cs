@@ -53,14 +53,11 @@ namespace Android.Runtime
     {
         [FieldOffset(0)] internal byte z;
         [FieldOffset(0)] internal int i;
-        [FieldOffset(0)] internal long j;
         [FieldOffset(0)] internal IntPtr l;
 
         public JValue(bool value) : this() { z = value ? (byte)1 : (byte)0; }
 
         public JValue(int value) : this() { i = value; }
-
-        public JValue(long value) : this() { j = value; }
 
         public JValue(IntPtr value) : this() { l = value; }
 
