@@ -67,8 +67,11 @@ namespace SyviRia.Dalberio.Tests.Binding
             return service;
         }
 
-        static JsonElement Claims(string jwt) =>
-            JsonDocument.Parse(Convert.FromBase64String(jwt.Split('.')[1].Replace('-', '+').Replace('_', '/').PadRight((jwt.Split('.')[1].Length + 3) / 4 * 4, '='))).RootElement;
+        static JsonElement Claims(string jwt)
+        {
+            var payload = jwt.Split('.')[1].Replace('-', '+').Replace('_', '/');
+            return JsonDocument.Parse(Convert.FromBase64String(payload.PadRight((payload.Length + 3) / 4 * 4, '='))).RootElement;
+        }
 
         [Fact]
         public void InstanceIsOnePerProcessWithItsSdkVersion()

@@ -47,10 +47,6 @@ namespace Android.Runtime
             if (handle == IntPtr.Zero)
                 return null;
             var target = Vm.Deref(handle);
-            if (target is string s && type.IsAssignableFrom(typeof(string))) {
-                JNIEnv.Release(handle, transfer);
-                return s;
-            }
             lock (gate)
                 if (peers.TryGetValue(target, out var peer) && type.IsInstanceOfType(peer)) {
                     JNIEnv.Release(handle, transfer);
