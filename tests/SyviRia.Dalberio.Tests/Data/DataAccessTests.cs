@@ -96,6 +96,10 @@ namespace SyviRia.Dalberio.Tests.Data
             responsaveis.Save(new MsgResponsaveisAlunos { CodColigada = 1, RA = "A2", CodUsuarioResponsavel = "RESP1", TipoResponsavel = "Mae" });
             responsaveis.Save(new MsgResponsaveisAlunos { CodColigada = 1, RA = "A1", CodUsuarioAluno = "ALU1", CodUsuarioResponsavel = "RESP2", TipoResponsavel = "Pai" });
             turmaAlunos.Save(new MsgTurmaAluno { CodColigada = 1, RA = "A2", IdTurmaDisc = 14 });
+            // A student of coligada 2 with the enrolled student's RA: the coligada list keeps out their guardian.
+            usuarios.Save(new MsgUsuario { CodColigada = 2, RA = "A2", CodUsuario = "ALU3", Nome = "Davi" });
+            usuarios.Save(new MsgUsuario { Nome = "Elisa", CodUsuario = "RESP3" });
+            responsaveis.Save(new MsgResponsaveisAlunos { CodColigada = 2, RA = "A2", CodUsuarioAluno = "ALU3", CodUsuarioResponsavel = "RESP3", TipoResponsavel = "Mae" });
 
             var deAna = responsaveis.GetResponsaveisAluno(1, "A1");
             Assert.Equal(new[] { "Caio Pai", "Carla Mae" }, deAna.Select(u => u.Nome + " " + u.TipoResponsavel).OrderBy(s => s));
