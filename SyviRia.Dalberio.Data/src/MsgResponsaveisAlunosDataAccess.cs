@@ -49,7 +49,7 @@ namespace SyviRia.Dalberio.Data
         /// Same guardian lookup for every student enrolled in any of the given class subjects.
         /// Returns null on any query failure.
         /// </summary>
-        public List<MsgUsuario> GetResponsaveisAlunoByTurmaDisc(int[] codColigada, int[] idturmadisc)
+        public List<MsgUsuario> GetResponsaveisAlunoByTurmaDisc(int[] codColigadas, int[] idTurmaDiscs)
         {
             try
             {
@@ -64,10 +64,10 @@ namespace SyviRia.Dalberio.Data
                                                  (UA.CODUSUARIO IS NULL AND
                                                   UA.CODCOLIGADA = RESPONSAVELALUNO.CODCOLIGADA AND
                                                   UA.RA = RESPONSAVELALUNO.RA))
-                                                AND UA.CODCOLIGADA in ({string.Join(",", codColigada)})
+                                                AND UA.CODCOLIGADA in ({string.Join(",", codColigadas)})
                                               JOIN  USUARIO UR
                                                 ON UR.CODUSUARIO = RESPONSAVELALUNO.CODUSUARIORESPONSAVEL
-                                               WHERE TDA.IDTURMADISC in ({string.Join(",", idturmadisc)})";
+                                               WHERE TDA.IDTURMADISC in ({string.Join(",", idTurmaDiscs)})";
 
                 var responsaveisAluno = base.DataBase.Query<MsgUsuario>(query);
 

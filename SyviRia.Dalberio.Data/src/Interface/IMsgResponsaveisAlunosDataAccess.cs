@@ -12,7 +12,7 @@ namespace SyviRia.Dalberio.Data.Interface
     {
         List<MsgUsuario> GetResponsaveisAluno(int codColigada, string RA);
 
-        List<MsgUsuario> GetResponsaveisAlunoByTurmaDisc(int[] codColigadas, int[] idturmadisc);
+        List<MsgUsuario> GetResponsaveisAlunoByTurmaDisc(int[] codColigadas, int[] idTurmaDiscs);
 
         List<MsgUsuario> GetAlunosDoResponsavel(string codUsuarioResponsavel);
     }
