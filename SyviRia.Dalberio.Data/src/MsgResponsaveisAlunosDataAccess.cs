@@ -35,11 +35,9 @@ namespace SyviRia.Dalberio.Data
                                             JOIN USUARIO ur
                                               ON ur.CODUSUARIO = RESPONSAVELALUNO.CodUsuarioResponsavel";
 
-                var responsaveisAluno = base.DataBase.Query<MsgUsuario>(query, RA);
-
-                return responsaveisAluno;
+                return base.DataBase.Query<MsgUsuario>(query, RA);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 return null;
             }
@@ -69,11 +67,9 @@ namespace SyviRia.Dalberio.Data
                                                 ON UR.CODUSUARIO = RESPONSAVELALUNO.CODUSUARIORESPONSAVEL
                                                WHERE TDA.IDTURMADISC in ({string.Join(",", idTurmaDiscs)})";
 
-                var responsaveisAluno = base.DataBase.Query<MsgUsuario>(query);
-
-                return responsaveisAluno;
+                return base.DataBase.Query<MsgUsuario>(query);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 return null;
             }
@@ -102,11 +98,9 @@ namespace SyviRia.Dalberio.Data
                                                   USUARIO.RA = RESPONSAVELALUNO.RA)
                                             WHERE RESPONSAVELALUNO.CODUSUARIORESPONSAVEL = ?";
 
-                var responsaveisAluno = base.DataBase.Query<MsgUsuario>(query, codUsuarioResponsavel);
-
-                return responsaveisAluno;
+                return base.DataBase.Query<MsgUsuario>(query, codUsuarioResponsavel);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 return null;
             }

@@ -28,11 +28,9 @@ namespace SyviRia.Dalberio.Data
                                               ON TDA.RA = U.RA AND TDA.CODCOLIGADA = U.CODCOLIGADA
                                            WHERE TDA.IDTURMADISC = {idTurmaDisc} AND TDA.CODCOLIGADA = {codColigada}";
 
-                var alunos = base.DataBase.Query<MsgUsuario>(query);
-
-                return alunos;
+                return base.DataBase.Query<MsgUsuario>(query);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -53,11 +51,9 @@ namespace SyviRia.Dalberio.Data
                                            WHERE TDA.IDTURMADISC in ({string.Join(",", idTurmaDiscs)}) 
                                              AND TDA.CODCOLIGADA in ({string.Join(",", codColigadas)})";
 
-                var alunos = base.DataBase.Query<MsgUsuario>(query);
-
-                return alunos;
+                return base.DataBase.Query<MsgUsuario>(query);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -84,11 +80,9 @@ namespace SyviRia.Dalberio.Data
                                                       AND TURMADISCIPLINA.CODAGENDA IS NOT NULL
                                                       AND TURMADISCIPLINA.APRESENTACAO = '{apresentacao}'";
 
-                var turmaDisciplina = base.DataBase.Query<MsgTurmaDisciplina>(query, RA);
-
-                return turmaDisciplina;
+                return base.DataBase.Query<MsgTurmaDisciplina>(query, RA);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }

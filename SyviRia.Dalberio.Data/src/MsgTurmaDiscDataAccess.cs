@@ -30,11 +30,9 @@ namespace SyviRia.Dalberio.Data
                                                            TURMADISCIPLINA.IdTurmaDisc = TURMADISCPROFESSOR.IDTURMADISC
                                                       WHERE TURMADISCPROFESSOR.CODUSUARIOPROFESSOR = ?";
 
-                var turmaDiscip = base.DataBase.Query<MsgTurmaDisciplinaDTO>(query, codUsuarioProfessor);
-
-                return turmaDiscip;
+                return base.DataBase.Query<MsgTurmaDisciplinaDTO>(query, codUsuarioProfessor);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 return null;
             }
@@ -63,7 +61,7 @@ namespace SyviRia.Dalberio.Data
                 {
                     turmasDiscipl = base.DataBase.Query<MsgTurmaDisciplina>(query, codUsuarioProfessor);
                 }
-                catch (System.Exception ex)
+                catch (System.Exception)
                 {
                     return null;
                 }
@@ -84,7 +82,7 @@ namespace SyviRia.Dalberio.Data
 
                 return turmasDiscipl;
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 return null;
             }
@@ -110,11 +108,9 @@ namespace SyviRia.Dalberio.Data
                 TURMADISCIPLINA.IDTURMADISCGERENCIAL = {idTurmaDiscGerencial} AND 
                 ((TURMADISCPROFESSOR.IDTURMADISC IS NULL) OR ((TURMADISCPROFESSOR.RA IS NULL) AND (TURMADISCPROFESSOR.CODUSUARIOPROFESSOR = ?)))";
 
-                var turmaDiscip = base.DataBase.Query<MsgTurmaDisciplina>(query, codUsuarioProfessor);
-
-                return turmaDiscip;
+                return base.DataBase.Query<MsgTurmaDisciplina>(query, codUsuarioProfessor);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 return new List<MsgTurmaDisciplina>();
             }

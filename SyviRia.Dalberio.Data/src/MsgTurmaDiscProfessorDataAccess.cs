@@ -47,11 +47,9 @@ namespace SyviRia.Dalberio.Data
              TURMADISCPROFESSOR.Ra = ALUNO.Ra
         ORDER BY TURMADISCPROFESSOR.EmCurso, ALUNO.NOME, PROFESSOR.Nome, TURMADISCIPLINA.Disciplina, TURMADISCIPLINA.CodTurma ";
 
-                var turmaDiscProfessor = base.DataBase.Query<MsgTurmaDiscProfessorDTO>(query);
-
-                return turmaDiscProfessor;
+                return base.DataBase.Query<MsgTurmaDiscProfessorDTO>(query);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 return null;
             }
@@ -72,7 +70,7 @@ namespace SyviRia.Dalberio.Data
 
                 return turmaDiscProfessor != null && turmaDiscProfessor.Count > 0;
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 return false;
             }

@@ -26,7 +26,7 @@ namespace SyviRia.Dalberio.Data
                     imagemUsr = usuario[0].Imagem;
                 }
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
 

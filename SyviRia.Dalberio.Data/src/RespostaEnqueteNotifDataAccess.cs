@@ -49,7 +49,7 @@ namespace SyviRia.Dalberio.Data
 
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
