@@ -51,8 +51,8 @@ namespace SyviRia.Dalberio.Data
         {
             try
             {
-                // Both arrays are joined with commas into IN lists, so an empty array yields "in
-                // ()", which the SQL parser rejects, and the method then returns null.
+                // Both arrays are joined with commas into IN lists. An empty array yields "in ()",
+                // which SQLite accepts as an empty list, so no row matches and the list is empty.
                 string query = $@"SELECT DISTINCT UR.NOME, UR.IMAGEM, UR.CODUSUARIO, RESPONSAVELALUNO.TIPORESPONSAVEL
                                                FROM USUARIO UA
                                                JOIN TURMADISCALUNO TDA

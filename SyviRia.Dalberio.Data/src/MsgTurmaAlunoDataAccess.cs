@@ -37,8 +37,8 @@ namespace SyviRia.Dalberio.Data
         }
 
         /// <summary>
-        /// Multi-class version. Each array becomes an IN list, so an empty array makes the query
-        /// fail and null is returned.
+        /// Multi-class version. Each array becomes an IN list; SQLite accepts an empty one, so an
+        /// empty array gives an empty list.
         /// </summary>
         public List<MsgUsuario> GetAlunosPorTurma(int[] codColigadas, int[] idTurmaDiscs)
         {
