@@ -8,11 +8,11 @@ namespace Com.Cardinalcommerce.Cardinalmobilesdk.Services {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cardinalcommerce.cardinalmobilesdk.services']/interface[@name='CardinalInitService']/method[@name='onSetupCompleted' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("onSetupCompleted", "(Ljava/lang/String;)V", "GetOnSetupCompleted_Ljava_lang_String_Handler:Com.Cardinalcommerce.Cardinalmobilesdk.Services.ICardinalInitServiceInvoker, SyviRia.Dalberio.Droid.Bindings.Debito")]
-		void OnSetupCompleted (string? p0);
+		void OnSetupCompleted (string? consumerSessionId);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cardinalcommerce.cardinalmobilesdk.services']/interface[@name='CardinalInitService']/method[@name='onValidated' and count(parameter)=2 and parameter[1][@type='com.cardinalcommerce.cardinalmobilesdk.models.ValidateResponse'] and parameter[2][@type='java.lang.String']]"
 		[Register ("onValidated", "(Lcom/cardinalcommerce/cardinalmobilesdk/models/ValidateResponse;Ljava/lang/String;)V", "GetOnValidated_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_Handler:Com.Cardinalcommerce.Cardinalmobilesdk.Services.ICardinalInitServiceInvoker, SyviRia.Dalberio.Droid.Bindings.Debito")]
-		void OnValidated (global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? p0, string? p1);
+		void OnValidated (global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? validateResponse, string? serverJwt);
 
 	}
 
@@ -102,16 +102,16 @@ namespace Com.Cardinalcommerce.Cardinalmobilesdk.Services {
 		/// DoNotTransfer leaves both references owned by the calling Java frame, so nothing is
 		/// released here.
 		/// </summary>
-		static void n_OnSetupCompleted_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnSetupCompleted_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_consumerSessionId)
 		{
 			ICardinalInitService __this = global::Java.Lang.Object.GetObject<ICardinalInitService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnSetupCompleted (p0);
+			string? consumerSessionId = JNIEnv.GetString (native_consumerSessionId, JniHandleOwnership.DoNotTransfer);
+			__this.OnSetupCompleted (consumerSessionId);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onSetupCompleted_Ljava_lang_String_;
-		public unsafe void OnSetupCompleted (string? p0)
+		public unsafe void OnSetupCompleted (string? consumerSessionId)
 		{
 			// The method ID is cached per instance rather than statically, because it belongs to
 			// this object's class_ref, which can differ between instances.
@@ -120,12 +120,12 @@ namespace Com.Cardinalcommerce.Cardinalmobilesdk.Services {
 			// The Java string is a local reference owned here and deleted once the call returns.
 			// Calling repeatedly without that delete would keep filling the thread's local
 			// reference table.
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_consumerSessionId = JNIEnv.NewString (consumerSessionId);
 			// The buffer has one slot per Java parameter, in the order of the JNI signature.
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
+			__args [0] = new JValue (native_consumerSessionId);
 			JNIEnv.CallVoidMethod  (Handle, id_onSetupCompleted_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_consumerSessionId);
 		}
 
 		static Delegate? cb_onValidated_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_;
@@ -141,28 +141,28 @@ namespace Com.Cardinalcommerce.Cardinalmobilesdk.Services {
 		/// Both JNI arguments are wrapped without taking ownership, then passed to the managed
 		/// implementation in the same order Java sent them.
 		/// </summary>
-		static void n_OnValidated_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_OnValidated_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_validateResponse, IntPtr native_serverJwt)
 		{
 			ICardinalInitService __this = global::Java.Lang.Object.GetObject<ICardinalInitService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? p0 = global::Java.Lang.Object.GetObject<global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.OnValidated (p0, p1);
+			global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? validateResponse = global::Java.Lang.Object.GetObject<global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse> (native_validateResponse, JniHandleOwnership.DoNotTransfer)!;
+			string? serverJwt = JNIEnv.GetString (native_serverJwt, JniHandleOwnership.DoNotTransfer);
+			__this.OnValidated (validateResponse, serverJwt);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onValidated_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_;
-		public unsafe void OnValidated (global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? p0, string? p1)
+		public unsafe void OnValidated (global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? validateResponse, string? serverJwt)
 		{
 			if (id_onValidated_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_ == IntPtr.Zero)
 				id_onValidated_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onValidated", "(Lcom/cardinalcommerce/cardinalmobilesdk/models/ValidateResponse;Ljava/lang/String;)V");
-			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_serverJwt = JNIEnv.NewString (serverJwt);
 			JValue* __args = stackalloc JValue [2];
 			// The ValidateResponse wrapper already carries its own Java handle, so only the string
 			// needs a fresh local reference.
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (native_p1);
+			__args [0] = new JValue (validateResponse);
+			__args [1] = new JValue (native_serverJwt);
 			JNIEnv.CallVoidMethod  (Handle, id_onValidated_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			JNIEnv.DeleteLocalRef (native_serverJwt);
 		}
 
 	}
@@ -260,7 +260,7 @@ namespace Com.Cardinalcommerce.Cardinalmobilesdk.Services {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cardinalcommerce.cardinalmobilesdk.services']/interface[@name='CardinalValidateReceiver']/method[@name='onValidated' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.cardinalcommerce.cardinalmobilesdk.models.ValidateResponse'] and parameter[3][@type='java.lang.String']]"
 		[Register ("onValidated", "(Landroid/content/Context;Lcom/cardinalcommerce/cardinalmobilesdk/models/ValidateResponse;Ljava/lang/String;)V", "GetOnValidated_Landroid_content_Context_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_Handler:Com.Cardinalcommerce.Cardinalmobilesdk.Services.ICardinalValidateReceiverInvoker, SyviRia.Dalberio.Droid.Bindings.Debito")]
-		void OnValidated (global::Android.Content.Context? p0, global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? p1, string? p2);
+		void OnValidated (global::Android.Content.Context? context, global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? validateResponse, string? serverJwt);
 
 	}
 
@@ -324,30 +324,30 @@ namespace Com.Cardinalcommerce.Cardinalmobilesdk.Services {
 			return cb_onValidated_Landroid_content_Context_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_;
 		}
 
-		static void n_OnValidated_Landroid_content_Context_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		static void n_OnValidated_Landroid_content_Context_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_validateResponse, IntPtr native_serverJwt)
 		{
 			ICardinalValidateReceiver __this = global::Java.Lang.Object.GetObject<ICardinalValidateReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? p1 = global::Java.Lang.Object.GetObject<global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
-			__this.OnValidated (p0, p1, p2);
+			global::Android.Content.Context? context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? validateResponse = global::Java.Lang.Object.GetObject<global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse> (native_validateResponse, JniHandleOwnership.DoNotTransfer)!;
+			string? serverJwt = JNIEnv.GetString (native_serverJwt, JniHandleOwnership.DoNotTransfer);
+			__this.OnValidated (context, validateResponse, serverJwt);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_onValidated_Landroid_content_Context_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_;
-		public unsafe void OnValidated (global::Android.Content.Context? p0, global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? p1, string? p2)
+		public unsafe void OnValidated (global::Android.Content.Context? context, global::Com.Cardinalcommerce.Cardinalmobilesdk.Models.ValidateResponse? validateResponse, string? serverJwt)
 		{
 			if (id_onValidated_Landroid_content_Context_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_ == IntPtr.Zero)
 				id_onValidated_Landroid_content_Context_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onValidated", "(Landroid/content/Context;Lcom/cardinalcommerce/cardinalmobilesdk/models/ValidateResponse;Ljava/lang/String;)V");
-			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_serverJwt = JNIEnv.NewString (serverJwt);
 			// The three slots follow the signature order of Context, ValidateResponse and string.
 			// Only the string slot holds a reference created here.
 			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (native_p2);
+			__args [0] = new JValue (context);
+			__args [1] = new JValue (validateResponse);
+			__args [2] = new JValue (native_serverJwt);
 			JNIEnv.CallVoidMethod  (Handle, id_onValidated_Landroid_content_Context_Lcom_cardinalcommerce_cardinalmobilesdk_models_ValidateResponse_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p2);
+			JNIEnv.DeleteLocalRef (native_serverJwt);
 		}
 
 	}

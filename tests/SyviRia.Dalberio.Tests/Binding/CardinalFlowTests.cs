@@ -27,9 +27,9 @@ namespace SyviRia.Dalberio.Tests.Binding
             public ValidateResponse Response;
             public string ServerJwt = "none";
 
-            public void OnSetupCompleted(string p0) => ConsumerSessionId = p0;
+            public void OnSetupCompleted(string consumerSessionId) => ConsumerSessionId = consumerSessionId;
 
-            public void OnValidated(ValidateResponse p0, string p1) => (Response, ServerJwt) = (p0, p1);
+            public void OnValidated(ValidateResponse validateResponse, string serverJwt) => (Response, ServerJwt) = (validateResponse, serverJwt);
         }
 
         class BinService : Java.Lang.Object, ICardinalProcessBinService
@@ -45,7 +45,7 @@ namespace SyviRia.Dalberio.Tests.Binding
             public ValidateResponse Response;
             public string ServerJwt;
 
-            public void OnValidated(Context p0, ValidateResponse p1, string p2) => (Context, Response, ServerJwt) = (p0, p1, p2);
+            public void OnValidated(Context context, ValidateResponse validateResponse, string serverJwt) => (Context, Response, ServerJwt) = (context, validateResponse, serverJwt);
         }
 
         class LongTimeoutParameters : CardinalConfigurationParameters
